@@ -29,7 +29,7 @@ namespace ZalleDor
                         VariablesWatchListRecords WL = new VariablesWatchListRecords();
                         var Values = StringFunctions.ParseCommaDelimitedData(line);
                         WL.Call = Values[0];
-                        WL.Description = Values[1];
+                        WL.Description = Values.Length > 1 ? Values[1] : "";
                         WatchListRecords.WatchlistRecords.Add(WL);
                     }
                 }

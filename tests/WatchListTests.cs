@@ -21,9 +21,9 @@ namespace ZalleDor
         [Fact]
         public void LoadsTheFileAndLooksCallsUp()
         {
-            MakeRoot("KH6XYZ,Big Island rover\n\nW1AW, ARRL HQ\n");
+            MakeRoot("KH6XYZ,Big Island rover\n\nKH6ABC\nW1AW, ARRL HQ\n");
             WatchList.OpenWatchListFile();
-            Assert.Equal(2, WatchListRecords.WatchlistRecords.Count);
+            Assert.Equal(3, WatchListRecords.WatchlistRecords.Count);
             Assert.Equal("ARRL HQ", WatchList.SearchWatchList("W1AW"));
             Assert.True(WatchList.SearchWatchListBool("KH6XYZ"));
             Assert.False(WatchList.SearchWatchListBool("K1ABC"));
